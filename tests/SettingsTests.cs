@@ -1,0 +1,15 @@
+using MiveVel.Properties;
+using Xunit;
+
+namespace MiveVel.Tests {
+    public class SettingsTests {
+        [Fact]
+        public void DefaultIsOneSynchronizedInstanceThatSavesAndReloads() {
+            var settings = Settings.Default;
+            Assert.Same(settings, Settings.Default);
+            Assert.True(settings.IsSynchronized);
+            settings.Save();
+            settings.Reload();
+        }
+    }
+}
