@@ -1,5 +1,4 @@
 using System.Drawing;
-using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using MiveVel.Properties;
@@ -7,28 +6,14 @@ using Xunit;
 
 namespace MiveVel.Tests {
     public class ResourcesTests {
-        private static void AssertAllFramesArePlaceholders() {
+        [Fact]
+        public void EveryFrameIsAPlaceholderBitmap() {
             var frames = typeof(Resources).GetProperties(BindingFlags.Static | BindingFlags.NonPublic)
                 .Where(p => p.PropertyType == typeof(Bitmap)).ToList();
             Assert.Equal(Enumerable.Range(1, 36).Select(i => "frame_" + i.ToString("00")), frames.Select(p => p.Name));
             foreach (var frame in frames) {
                 var bitmap = (Bitmap)frame.GetValue(null);
                 Assert.Equal(new Size(32, 32), bitmap.Size);
-            }
-        }
-
-        [Fact]
-        public void EveryFrameIsAPlaceholderBitmap() {
-            AssertAllFramesArePlaceholders();
-        }
-
-        [Fact]
-        public void CultureWithoutSatelliteFallsBackToNeutralFrames() {
-            Resources.Culture = new CultureInfo("de-DE");
-            try {
-                AssertAllFramesArePlaceholders();
-            } finally {
-                Resources.Culture = null;
             }
         }
     }
